@@ -206,5 +206,11 @@ namespace RXCONVERTCOMLib {
         [DispId(30)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PackageAppendMarkupData([MarshalAs(UnmanagedType.BStr)] string PackageFileName, [MarshalAs(UnmanagedType.BStr)] string MarkupDataXML);
+        
+        public virtual extern event _IRxConverterEvents_PreConvertEventHandler PreConvert;
+        
+        public virtual extern event _IRxConverterEvents_PostConvertEventHandler PostConvert;
+        
+        public virtual extern event _IRxConverterEvents_ProgressEventHandler Progress;
     }
 }

@@ -30,9 +30,17 @@ namespace RXCONVERTCOMLib {
     }
     
     /// <summary>
-    /// Declares no events, so nothing can subscribe through this interface as it stands.
+    /// The .NET event view of _IRxConverterEvents: when a handler is added, the runtime creates
+    /// _IRxConverterEvents_EventProvider for the converter, which connects a sink to the engine.
     /// </summary>
+    [ComEventInterface(typeof(_IRxConverterEvents), typeof(_IRxConverterEvents_EventProvider))]
     public interface _IRxConverterEvents_Event {
+        
+        event _IRxConverterEvents_PreConvertEventHandler PreConvert;
+        
+        event _IRxConverterEvents_PostConvertEventHandler PostConvert;
+        
+        event _IRxConverterEvents_ProgressEventHandler Progress;
     }
     
     [ComVisible(false)]

@@ -86,6 +86,16 @@ namespace FenraLin {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void SetSaveFilterConfig([MarshalAsAttribute(UnmanagedType.IDispatch)] object pIRxConfig);
     }
+    
+    /// <summary>
+    /// CoClass lets "new RxEngine()" create an RxEngineClass instance; the Guid is that of
+    /// IRxEngine, its default interface.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("0A562321-486E-4407-92CB-C86C8116E421")]
+    [CoClassAttribute(typeof(RxEngineClass))]
+    public interface RxEngine : IRxEngine {
+    }
 
     /// <summary>
     /// Every enum here holds the engine's own codes and is passed across interop as an int.
@@ -334,6 +344,16 @@ namespace FenraLin {
         [DispId(9)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Sort();
+    }
+    
+    /// <summary>
+    /// CoClass lets "new RxNamedViews()" create an RxNamedViewsClass instance; the Guid is that of
+    /// IRxNamedViews, its default interface.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("22E08EEC-7AF1-4204-991E-E0865EE4C5E2")]
+    [CoClassAttribute(typeof(RxNamedViewsClass))]
+    public interface RxNamedViews : IRxNamedViews {
     }
     
     /// <summary>

@@ -637,4 +637,15 @@ namespace FenraLin
             [MarshalAs(UnmanagedType.BStr)] ref string bstrDescriptor,
             [MarshalAs(UnmanagedType.BStr)] ref string bstrMarkupData);
     }
+
+    /// <summary>
+    /// CoClass lets "new RxDoc()" create an RxDocClass instance, which joins the document methods
+    /// of IRxDoc and the events of _IRxDocEvents_Event in one type; the Guid is that of IRxDoc.
+    /// </summary>
+    [ComImport()]
+    [Guid("796B8EB5-5CFD-480F-A2C7-29A3DF6A8670")]
+    [CoClass(typeof(RxDocClass))]
+    public interface RxDoc : IRxDoc, _IRxDocEvents_Event
+    {
+    }
 }

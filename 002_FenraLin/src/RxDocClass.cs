@@ -332,5 +332,10 @@ namespace FenraLin
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(146)]
 		public extern virtual void GetPackageInfo([MarshalAs(UnmanagedType.BStr)] ref string bstrDescriptor, [MarshalAs(UnmanagedType.BStr)] ref string bstrMarkupData);
+		public extern virtual event _IRxDocEvents_FontPathEventHandler FontPath;
+		public extern virtual event _IRxDocEvents_ProgressEventHandler Progress;
+		public extern virtual event _IRxDocEvents_XRefPathEventHandler XRefPath;
+		public extern virtual event _IRxDocEvents_XRefPathExEventHandler XRefPathEx;
+		public extern virtual event _IRxDocEvents_PasswordEventHandler Password;
 	}
 }

@@ -49,6 +49,24 @@ namespace FenraLin {
     }
     
     /// <summary>
+    /// The .NET event view of _IRxDocEvents: when a handler is added, the runtime creates
+    /// _IRxDocEvents_EventProvider for the document, which connects a sink to the engine.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IRxDocEvents), typeof(_IRxDocEvents_EventProvider))]
+    public interface _IRxDocEvents_Event {
+        
+        event _IRxDocEvents_FontPathEventHandler FontPath;
+        
+        event _IRxDocEvents_ProgressEventHandler Progress;
+        
+        event _IRxDocEvents_XRefPathEventHandler XRefPath;
+        
+        event _IRxDocEvents_XRefPathExEventHandler XRefPathEx;
+        
+        event _IRxDocEvents_PasswordEventHandler Password;
+    }
+    
+    /// <summary>
     /// These delegates are for .NET event wiring only; ComVisible(false) keeps them out of COM, and
     /// each must keep the same parameters as the matching interface member.
     /// </summary>
