@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using FenraLin;
 using RXCONVERTCOMLib;
 using Xunit;
@@ -70,6 +71,21 @@ namespace Tests
             Convert();
 
             Assert.Equal(1, calls);
+        }
+
+        // The runtime disposes the provider as the COM object is released: every sink still
+        // advised is unadvised, so the engine calls no handler after that.
+        [Fact]
+        public void DisposingTheProviderUnadvisesEverySink()
+        {
+            Record(false);
+            var provider = (IDisposable)typeof(StandInEngine)
+                .GetField("provider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(converter);
+
+            provider.Dispose();
+            Convert();
+
+            Assert.Empty(seen);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using FenraLin;
 using Xunit;
 
@@ -107,6 +108,21 @@ namespace Tests
             doc.Open(drawing);
 
             Assert.Equal(3, calls);
+        }
+
+        // The runtime disposes the provider as the COM object is released: every sink still
+        // advised is unadvised.
+        [Fact]
+        public void DisposingTheProviderUnadvisesEverySink()
+        {
+            doc.Progress += (int progress, ref bool abort) => { };
+            doc.FontPath += (ref string font, ref int action) => { };
+            var provider = (IDisposable)typeof(StandInEngine)
+                .GetField("provider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(doc);
+
+            provider.Dispose();
+
+            Assert.Empty(((StandInEngine)(object)doc).Sinks<_IRxDocEvents>());
         }
     }
 }
