@@ -257,7 +257,7 @@ namespace FenraLin {
         RX_BOOKMARK_ZOOM_CUSTOM = 6,
     }
     
-    public enum DALROZO_TYPE {
+    public enum RX_DOC_TYPE {
         
         RX_DOCTYPE_TEXT = 0,
         
