@@ -11,7 +11,7 @@ namespace FenraLin {
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("0A562321-486E-4407-92CB-C86C8116E421")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     public interface IRxEngine {
         
         [DispId(1)]
@@ -297,7 +297,7 @@ namespace FenraLin {
     
     [ComImportAttribute()]
     [GuidAttribute("22E08EEC-7AF1-4204-991E-E0865EE4C5E2")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     public interface IRxNamedViews {
         
         /// <summary>

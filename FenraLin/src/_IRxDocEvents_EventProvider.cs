@@ -30,7 +30,7 @@ namespace FenraLin
             // Fails with a COM exception if the component exposes no connection point for this
             // interface, so no sink is created or stored.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint)pCP;
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

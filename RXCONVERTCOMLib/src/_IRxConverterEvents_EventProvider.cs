@@ -32,7 +32,7 @@ namespace RXCONVERTCOMLib {
                     (byte)220,
                     (byte)6});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref bdGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
