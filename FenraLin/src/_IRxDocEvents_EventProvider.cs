@@ -24,9 +24,7 @@ namespace FenraLin
         private void Init()
         {
             IConnectionPoint pCP = null;
-            Guid g_IID = new Guid(new byte[] {
-                    199, 102, 56, 31, 215, 137, 151, 69,
-                    154, 88, 51, 92, 204, 180, 78, 102});
+            Guid g_IID = typeof(_IRxDocEvents).GUID;
             // Fails with a COM exception if the component exposes no connection point for this
             // interface, so no sink is created or stored.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out pCP);

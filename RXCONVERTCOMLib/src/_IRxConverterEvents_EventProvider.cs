@@ -14,23 +14,7 @@ namespace RXCONVERTCOMLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid bdGUID = new System.Guid(new byte[] {
-                    (byte)163,
-                    (byte)135,
-                    (byte)161,
-                    (byte)39,
-                    (byte)221,
-                    (byte)252,
-                    (byte)229,
-                    (byte)65,
-                    (byte)174,
-                    (byte)43,
-                    (byte)48,
-                    (byte)67,
-                    (byte)106,
-                    (byte)11,
-                    (byte)220,
-                    (byte)6});
+            System.Guid bdGUID = typeof(RXCONVERTCOMLib._IRxConverterEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref bdGUID, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
