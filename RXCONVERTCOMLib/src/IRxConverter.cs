@@ -138,7 +138,7 @@ namespace RXCONVERTCOMLib {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("RXCONVERTCOMLib._IRxConverterEvents\0\0")]
     [Guid("15B5ECD6-47B3-4453-8FA9-2855CD29E313")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class RxConverterClass : IRxConverter, RxConverter, _IRxConverterEvents_Event {
         

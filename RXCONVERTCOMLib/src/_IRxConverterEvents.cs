@@ -10,7 +10,7 @@ namespace RXCONVERTCOMLib {
     [ComImport()]
     [Guid("27A187A3-FCDD-41E5-AE2B-30436A0BDC06")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IRxConverterEvents {
         
         [DispId(1)]
