@@ -13,25 +13,25 @@ namespace RXCONVERTCOMLib {
         public _IRxConverterEvents_PostConvertEventHandler m_PostConvertDelegate;
         public _IRxConverterEvents_ProgressEventHandler m_ProgressDelegate;
         public int m_dwCookie;
-        public void PreConvert(int a, int b, int c, int d, int e) {
+        public void PreConvert(int lDC, int lLayout, int lPage, int lWidth, int lHeight) {
             if (m_PreConvertDelegate != null) {
-                m_PreConvertDelegate(a, b, c, d, e);
+                m_PreConvertDelegate(lDC, lLayout, lPage, lWidth, lHeight);
                 return;
             }
         }
-        public void PostConvert(int a, int b, int c, int d, int e) {
+        public void PostConvert(int lDC, int lLayout, int lPage, int lWidth, int lHeight) {
             if (m_PostConvertDelegate != null) {
-                m_PostConvertDelegate(a, b, c, d, e);
+                m_PostConvertDelegate(lDC, lLayout, lPage, lWidth, lHeight);
                 return;
             }
         }
         /// <summary>
-        /// A handler may set b to true to ask the engine to cancel; with no handler, b goes back
-        /// unchanged.
+        /// A handler may set Abort to true to ask the engine to cancel; with no handler, Abort goes
+        /// back unchanged.
         /// </summary>
-        public void Progress(int a, ref bool b) {
+        public void Progress(int Progress, ref bool Abort) {
             if (m_ProgressDelegate != null) {
-                m_ProgressDelegate(a, ref b);
+                m_ProgressDelegate(Progress, ref Abort);
                 return;
             }
         }
