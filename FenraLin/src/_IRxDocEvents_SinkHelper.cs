@@ -32,11 +32,11 @@ namespace FenraLin
             m_PasswordDelegate = null;
         }
 
-        public void FontPath(ref string fontPath, ref int error)
+        public void FontPath(ref string fontPath, ref int action)
         {
             if (m_FontPathDelegate != null)
             {
-                m_FontPathDelegate(ref fontPath, ref error);
+                m_FontPathDelegate(ref fontPath, ref action);
             }
         }
 
@@ -52,22 +52,22 @@ namespace FenraLin
             }
         }
 
-        public void XRefPath(ref string xRefPath, ref int error)
+        public void XRefPath(ref string xRefPath, ref int action)
         {
             if (m_XRefPathDelegate != null)
             {
-                m_XRefPathDelegate(ref xRefPath, ref error);
+                m_XRefPathDelegate(ref xRefPath, ref action);
             }
         }
 
         /// <summary>
-        /// Unlike XRefPath, this also passes the reference name, which the handler gets read-only.
+        /// Unlike XRefPath, this also passes the original file, which the handler gets read-only.
         /// </summary>
-        public void XRefPathEx(ref string xRefPath, string xRefName, ref int error)
+        public void XRefPathEx(ref string xRefPath, string originalFile, ref int action)
         {
             if (m_XRefPathExDelegate != null)
             {
-                m_XRefPathExDelegate(ref xRefPath, xRefName, ref error);
+                m_XRefPathExDelegate(ref xRefPath, originalFile, ref action);
             }
         }
 
